@@ -418,6 +418,12 @@ namespace HouseHeatingTerminal.Classes
             AckRQ(Convert.ToByte(Convert.ToInt32(Settings.Default.terminalAddress, 16)), SCIRegAddress.SERIALIZED);
         }
 
+        private static void SerGet(byte srcAddress, SCIRegAddress registerAddress, byte dataBytes, byte[] dataBuffer)
+        {
+            // The PC holds no registers for the terminal to read, so a SERGET is answered as a GET.
+            SendERR(srcAddress, registerAddress);
+        }
+
         private static void SerAns(byte srcAddress, SCIRegAddress registerAddress, byte dataBytes, byte[] dataBuffer)
         {
             if (ConnCheck(srcAddress))
