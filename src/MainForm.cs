@@ -910,6 +910,12 @@ namespace HouseHeatingTerminal
         public static void TimeoutOccured()
         {
             MainForm mainForm = Program.GetWindow<MainForm>();
+            // Called on the timer's thread; the disconnect and its dialog must run on the UI thread.
+            if (mainForm.InvokeRequired)
+            {
+                Program.FormInvoke(mainForm, new Action(TimeoutOccured));
+                return;
+            }
             using (StreamWriter w = File.AppendText(HouseHeatingTerminal.Properties.Settings.Default.logPath))
             {
                 Log("Measurement Timeout.", w, LogType.TimeOut);

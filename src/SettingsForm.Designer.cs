@@ -102,6 +102,7 @@ namespace HouseHeatingTerminal
             this.localAddressMaskedTextBox.TabIndex = 1;
             this.localAddressMaskedTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.toolTip.SetToolTip(this.localAddressMaskedTextBox, "Valid address format is 0x00-0xFF.");
+            this.localAddressMaskedTextBox.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.localAddressMaskedTextBox_TypeValidationCompleted);
             // 
             // terminalAddressMaskedTextBox
             // 
@@ -113,6 +114,7 @@ namespace HouseHeatingTerminal
             this.terminalAddressMaskedTextBox.TabIndex = 3;
             this.terminalAddressMaskedTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.toolTip.SetToolTip(this.terminalAddressMaskedTextBox, "Valid address format is 0x00-0xFF.");
+            this.terminalAddressMaskedTextBox.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.terminalAddressMaskedTextBox_TypeValidationCompleted);
             // 
             // logOpenFileDialog
             // 
