@@ -36,6 +36,7 @@ namespace System.IO.Ports
         private readonly Queue<byte> received = new Queue<byte>();
         private volatile int fd = -1;
         private Thread reader;
+        private bool raising, arrivedWhileRaising;
 
         public string PortName { get; set; }
         public int BaudRate { get; set; }
@@ -134,15 +135,42 @@ namespace System.IO.Ports
                     Thread.Sleep(50);
                     continue;
                 }
+                bool raise = false;
                 lock (received)
                 {
                     for (int i = 0; i < count; i++)
                         received.Enqueue(buffer[i]);
                     Monitor.PulseAll(received);
+                    if (raising)
+                        arrivedWhileRaising = true;
+                    else
+                        raise = raising = true;
                 }
+                if (raise)
+                    ThreadPool.QueueUserWorkItem(state => RaiseDataReceived());
+            }
+        }
+
+        /// <summary>
+        /// One handler at a time, so two never read the same frame; bytes that arrive while it
+        /// runs raise the event once more after it.
+        /// </summary>
+        private void RaiseDataReceived()
+        {
+            while (true)
+            {
                 var handler = DataReceived;
                 if (handler != null)
-                    ThreadPool.QueueUserWorkItem(state => handler(this, null));
+                    handler(this, null);
+                lock (received)
+                {
+                    if (!arrivedWhileRaising)
+                    {
+                        raising = false;
+                        return;
+                    }
+                    arrivedWhileRaising = false;
+                }
             }
         }
     }
