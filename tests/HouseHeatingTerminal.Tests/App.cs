@@ -47,9 +47,18 @@ namespace HouseHeatingTerminal.Tests
             get { return Get(() => Find<StatusStrip>("statusStrip").Items["connectionStatusLabel"].Text); }
         }
 
+        /// <summary>
+        /// Read with write sharing, so the program's own append never finds the file locked.
+        /// </summary>
         public string Log
         {
-            get { return File.ReadAllText(Settings.Default.logPath); }
+            get { return ReadShared(Settings.Default.logPath); }
+        }
+
+        public static string ReadShared(string path)
+        {
+            using (var stream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                return new StreamReader(stream).ReadToEnd();
         }
 
         public System.Windows.Forms.Timer RefreshTimer
@@ -164,7 +173,7 @@ namespace HouseHeatingTerminal.Tests
             settings.BaudRate = "9600";
             settings.terminalAddress = "0x01";
             settings.localAddress = "0x02";
-            settings.refreshInterval = 5;
+            settings.refreshInterval = 100;
             settings.timeoutInterval = 1000;
         }
     }

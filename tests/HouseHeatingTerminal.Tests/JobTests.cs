@@ -34,7 +34,7 @@ namespace HouseHeatingTerminal.Tests
             app.Begin(() => App.Find<Button>(settings, "cancelBtn").PerformClick());
 
             string besideProgram = Application.StartupPath + "\\HeatingLog.log";
-            App.WaitFor(() => File.Exists(besideProgram) && File.ReadAllText(besideProgram).EndsWith("Application started."), "the start entry");
+            App.WaitFor(() => File.Exists(besideProgram) && App.ReadShared(besideProgram).EndsWith("Application started."), "the start entry");
             Assert.Equal(besideProgram, Settings.Default.logPath);
             Assert.False(Settings.Default.firstRun);
             app.Do(() => second.Close());
