@@ -50,6 +50,11 @@ namespace HouseHeatingTerminal.Tests
         /// <summary>
         /// Read with write sharing, so the program's own append never finds the file locked.
         /// </summary>
+        public bool StatusDialogClosed
+        {
+            get { return Get(() => Application.OpenForms["StatusForm"]) == null; }
+        }
+
         public string Log
         {
             get { return ReadShared(Settings.Default.logPath); }
@@ -124,7 +129,7 @@ namespace HouseHeatingTerminal.Tests
 
         public void WaitForState(string status)
         {
-            WaitFor(() => Status == status && Get(() => Application.OpenForms["StatusForm"]) == null, "the state " + status);
+            WaitFor(() => Status == status && StatusDialogClosed, "the state " + status);
         }
 
         /// <summary>
@@ -153,7 +158,7 @@ namespace HouseHeatingTerminal.Tests
             Click("connectBtn");
             if (terminalConnected)
                 Line.Expect(SCITask.LOCK, SCIRegAddress.NA);
-            WaitFor(() => !serialComm.IsSerialConnected() && Get(() => Application.OpenForms["StatusForm"]) == null, "the disconnection");
+            WaitFor(() => !serialComm.IsSerialConnected() && StatusDialogClosed, "the disconnection");
         }
 
         public void Dispose()

@@ -102,7 +102,7 @@ namespace HouseHeatingTerminal.Tests
             Settings.Default.timeoutInterval = 5000;
             app.Click("connectBtn");
             line.Expect(SCITask.RING, SCIRegAddress.NA);
-            App.WaitFor(() => !serialComm.IsSerialConnected() && app.Get(() => Application.OpenForms["StatusForm"]) == null, "the closed port");
+            App.WaitFor(() => !serialComm.IsSerialConnected() && app.StatusDialogClosed, "the closed port");
             Assert.Matches(@"IOE: [^\r]*: COM Port not found on this computer\.$", app.Log);
             Assert.False(app.Get(() => app.Find<Button>("MeasureBtn").Enabled));
         }
