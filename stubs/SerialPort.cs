@@ -1,8 +1,9 @@
 // Stand-in for System.IO.Ports.SerialPort, compiled into the program only when not building on
 // Windows (see README). Mono's SerialPort never raises DataReceived and cannot open a
 // pseudo-terminal; this one reads and writes the port's device file through libc and raises
-// DataReceived on a pool thread when bytes arrive, as on Windows. Only the members the program
-// calls are here; the line settings are kept but not applied to the device.
+// DataReceived on another thread when bytes arrive, as on Windows. That thread is its own, not a
+// pool thread: a busy pool delayed the reply to RING past OpenConn's 500 ms wait. Only the members
+// the program calls are here; the line settings are kept but not applied to the device.
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
@@ -147,7 +148,7 @@ namespace System.IO.Ports
                         raise = raising = true;
                 }
                 if (raise)
-                    ThreadPool.QueueUserWorkItem(state => RaiseDataReceived());
+                    new Thread(RaiseDataReceived) { IsBackground = true }.Start();
             }
         }
 
