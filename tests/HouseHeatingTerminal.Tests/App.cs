@@ -47,9 +47,6 @@ namespace HouseHeatingTerminal.Tests
             get { return Get(() => Find<StatusStrip>("statusStrip").Items["connectionStatusLabel"].Text); }
         }
 
-        /// <summary>
-        /// Read with write sharing, so the program's own append never finds the file locked.
-        /// </summary>
         public bool StatusDialogClosed
         {
             get { return Get(() => Application.OpenForms["StatusForm"]) == null; }
@@ -60,6 +57,9 @@ namespace HouseHeatingTerminal.Tests
             get { return ReadShared(Settings.Default.logPath); }
         }
 
+        /// <summary>
+        /// Read with write sharing, so the program's own append never finds the file locked.
+        /// </summary>
         public static string ReadShared(string path)
         {
             using (var stream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
