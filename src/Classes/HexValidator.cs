@@ -7,21 +7,22 @@ namespace HouseHeatingTerminal.Classes
         public static HexValidator Parse(string s)
         {
             s = s.Replace(" ", "");
-            if (s.Length > 2)
+            // Only the hex prefix followed by one or two hex digits is an address; without the
+            // prefix nothing is cut off and the address is refused.
+            bool prefixed = s.StartsWith("0x", StringComparison.OrdinalIgnoreCase);
+            if (prefixed)
             {
-                // The first two characters are skipped as the prefix; strings of two characters or
-                // fewer after removing spaces are accepted without checks.
                 s = s.Substring(2, s.Length - 2);
-                int rez;
+            }
+            int rez;
 
-                var result = int.TryParse(s, System.Globalization.NumberStyles.AllowHexSpecifier, null, out rez);
-                if (!result || s.Length > 2)
-                {
-                    throw new ArgumentException(
-                        string.Format(
-                            "The provided address 0x{0} is not a valid device address.\nThe address must be a HEX(0x00-0xFF) value.",
-                            s.ToUpper()));
-                }
+            var result = int.TryParse(s, System.Globalization.NumberStyles.AllowHexSpecifier, null, out rez);
+            if (!prefixed || !result || s.Length > 2)
+            {
+                throw new ArgumentException(
+                    string.Format(
+                        "The provided address {0} is not a valid device address.\nThe address must be a HEX(0x00-0xFF) value.",
+                        (prefixed ? "0x" : "") + s.ToUpper()));
             }
             return new HexValidator();
         }

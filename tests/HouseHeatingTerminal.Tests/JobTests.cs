@@ -87,7 +87,7 @@ namespace HouseHeatingTerminal.Tests
             {
                 dialog = new SettingsForm();
                 dialog.Show();
-                App.Find<Control>(dialog, "terminalAddressMaskedTextBox").Text = "0xZ1";
+                App.Find<Control>(dialog, "terminalAddressMaskedTextBox").Text = "1F00";
                 App.Find<Button>(dialog, "saveBtn").PerformClick();
             });
             Assert.Equal("Not valid input", App.Private<ToolTip>(dialog, "toolTip").ToolTipTitle);

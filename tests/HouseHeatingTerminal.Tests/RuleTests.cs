@@ -24,10 +24,11 @@ namespace HouseHeatingTerminal.Tests
         public void HexValidatorTakesOneHexByteAfterThePrefix()
         {
             Assert.NotNull(HexValidator.Parse("0x1F"));
-            Assert.NotNull(HexValidator.Parse("0x 0A"));
-            Assert.NotNull(HexValidator.Parse("zz"));
+            Assert.NotNull(HexValidator.Parse("0X 0a"));
             Assert.Contains("0xZ1 is not a valid device address", Assert.Throws<ArgumentException>(() => HexValidator.Parse("0xz1")).Message);
-            Assert.Throws<ArgumentException>(() => HexValidator.Parse("0x100"));
+            Assert.Contains("1F00 is not a valid device address", Assert.Throws<ArgumentException>(() => HexValidator.Parse("1F00")).Message);
+            foreach (string bad in new[] { "0x100", "zz", "0x", "" })
+                Assert.Throws<ArgumentException>(() => HexValidator.Parse(bad));
         }
 
         [Fact]
