@@ -12,8 +12,8 @@ namespace HouseHeatingTerminal.Classes
     static partial class serialComm
     {
         /// <summary>
-        /// Counts timer expiries. At zero the next expiry resends; at one or more it gives up. It
-        /// is reset only when giving up.
+        /// Counts timer expiries. At zero the next expiry resends; at one or more it gives up. Every
+        /// new wait (AckRQ) sets it back to zero; the resend's own wait is counted right after it.
         /// </summary>
         private static byte timeoutCount = 0;
 
@@ -507,6 +507,7 @@ namespace HouseHeatingTerminal.Classes
             SerialStatusRegister.ACKRegAddress = reg;
             SerialStatusRegister.ACKRQ = true;
             SerialStatusRegister.waitingForAnswer = true;
+            timeoutCount = 0;
             // Every wait restarts the timer with a fresh interval.
             timeoutTimer.Interval = Convert.ToInt32(Settings.Default.timeoutInterval);
             timeoutTimer.Start();

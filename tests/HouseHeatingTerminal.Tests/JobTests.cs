@@ -224,8 +224,13 @@ namespace HouseHeatingTerminal.Tests
         [Fact]
         public void Timeout_ResendsOnceThenGivesUpAndDisconnects()
         {
-            Settings.Default.timeoutInterval = 300;
             app.Connect();
+            app.Click("timeUPDBtn");
+            byte[] clock = line.ReadFrame();
+            Assert.Equal(clock, line.ReadFrame());
+            line.Reply(SCITask.ACK, SCIRegAddress.CLOCK);
+
+            // The next request gets its own resend.
             app.Click("MeasureBtn");
             byte[] poll = line.ReadFrame();
             Assert.Equal(poll, line.ReadFrame());
