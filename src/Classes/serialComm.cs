@@ -305,8 +305,10 @@ namespace HouseHeatingTerminal.Classes
                 {
                     serRXMessage = new byte[6];
                     serRXMessage[0] = serRXTemp[0];
-                    // The header is 6 bytes: the address already read plus 5 more.
-                    _serialPort.Read(serRXMessage, 1, 5);                                                                       //Saljem serRX u MUX
+                    // The header is 6 bytes: the address already read plus 5 more. Read may return
+                    // fewer bytes than asked while the rest is still arriving.
+                    for (int got = 1; got < 6 && _serialPort.IsOpen; )
+                        got += _serialPort.Read(serRXMessage, got, 6 - got);                                                  //Saljem serRX u MUX
 
                     // A frame with a bad header XOR is dropped without a reply.
                     if (checkCRC(serRXMessage))                                                                                 //Provjeravam da li je crc dobar
@@ -378,7 +380,8 @@ namespace HouseHeatingTerminal.Classes
                             {
                                 // count data bytes plus the trailing data XOR.
                                 serRXMessage = new byte[dataBytes + 1];                                                         //Ciscenje bufferra
-                                _serialPort.Read(serRXMessage, 0, dataBytes + 1);                                               //Ucitavanje byte-va podataka
+                                for (int got = 0; got < dataBytes + 1 && _serialPort.IsOpen; )
+                                    got += _serialPort.Read(serRXMessage, got, dataBytes + 1 - got);                            //Ucitavanje byte-va podataka
                                 // A payload with a bad XOR is dropped without a reply.
                                 if (checkCRC(serRXMessage))                                                                     //Provjera CRC-a podataka
                                 {
