@@ -651,12 +651,12 @@ namespace HouseHeatingTerminal.Classes
 
         public static byte[] ConvertValueToMessage(float value)
         {
-            // Inverse of ConvertDataToValue; the fraction is cut to whole hundredths. Example:
+            // Inverse of ConvertDataToValue; the fraction is rounded to whole hundredths. Example:
             // -2.5 gives {254, 206}. Between -1 and 0 the whole byte is 0 and the sign rides on
             // the fraction byte, so -0.5 gives {0, 206}.
             return new byte[2] {
                                     value > -1f ? (byte)(int)value : (byte)(256 - Math.Abs((int)value)),
-                                    value >= 0f ? (byte)(Math.Abs(value - (int)value) * 100f) : (byte)(256f - Math.Abs(value - (int)value) * 100f)
+                                    value >= 0f ? (byte)(int)Math.Round(Math.Abs(value - (int)value) * 100f) : (byte)(int)Math.Round(256f - Math.Abs(value - (int)value) * 100f)
                                };
         }
 
