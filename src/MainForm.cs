@@ -297,10 +297,11 @@ namespace HouseHeatingTerminal
 
                 if (targetBox != null)
                 {
-                    // This method is handed back to Program.ControlInvoke with the same data and
-                    // register. Execution then continues here and assigns the control's properties
-                    // directly.
+                    // Off the UI thread this method is handed back to Program.ControlInvoke with the
+                    // same data and register, and that run assigns the control's properties; this
+                    // one then ends.
                     Program.ControlInvoke<byte[], SCIRegAddress>(targetBox, new Action<byte[], SCIRegAddress>(this.measurementComplete), data, reg);
+                    if (targetBox.InvokeRequired) return;
                     // The same guard pattern as the settings branch: a reading never replaces text
                     // in a box the user has marked for sending. Device sensor boxes have no "set"
                     // box, so they always pass.
@@ -374,6 +375,7 @@ namespace HouseHeatingTerminal
                 }
 
                 Program.ControlInvoke<byte[], SCIRegAddress>(targetBox, new Action<byte[], SCIRegAddress>(this.measurementComplete), data, reg);
+                if (targetBox.InvokeRequired) return;
 
                 // Each check skips the update for a setting whose "set" box is ticked, so a value
                 // the user is editing is not overwritten by the next reading. For any other
@@ -449,6 +451,7 @@ namespace HouseHeatingTerminal
                 if (targetBox != null)
                 {
                     Program.ControlInvoke<byte[], SCIRegAddress>(targetBox, new Action<byte[], SCIRegAddress>(this.measurementComplete), data, reg);
+                    if (targetBox.InvokeRequired) return;
                     if (targetBox != dayStart
                         || setDayStartCheckBox.Checked == false)
                     {
@@ -495,6 +498,7 @@ namespace HouseHeatingTerminal
                 if (targetBox != null)
                 {
                     Program.ControlInvoke<byte[], SCIRegAddress>(targetBox, new Action<byte[], SCIRegAddress>(this.statusGetComplete), data, reg);
+                    if (targetBox.InvokeRequired) return;
                     // The targetBox is always one of the two radio buttons here, so in practice
                     // only the "set" box decides whether the choice is updated.
                     if ((targetBox != gasSystTypeRadioButton
@@ -525,6 +529,7 @@ namespace HouseHeatingTerminal
                 if (targetBox != null)
                 {
                     Program.ControlInvoke<byte[], SCIRegAddress>(targetBox, new Action<byte[], SCIRegAddress>(this.statusGetComplete), data, reg);
+                    if (targetBox.InvokeRequired) return;
                     if (targetBox != heaterStatusCheckBox
                         || setHeaterStatusCheckBox.Checked == false)
                     {
@@ -850,13 +855,14 @@ namespace HouseHeatingTerminal
 
         /// <summary>
         /// This is static and finds the form through Program.GetWindow, so the serial layer can
-        /// call it without a reference. Each control is passed to Program.ControlInvoke together
-        /// with this same method.
+        /// call it without a reference. Off the UI thread it runs once more on the UI thread
+        /// through Program.FormInvoke and ends there.
         /// </summary>
         public static void refreshConnState()
         {
             MainForm mainForm = Program.GetWindow<MainForm>();
             Program.FormInvoke(mainForm, new Action(refreshConnState));
+            if (mainForm.InvokeRequired) return;
             Program.ControlInvoke(mainForm.connectBtn, new Action(refreshConnState));
             Program.ControlInvoke(mainForm.MeasureBtn, new Action(refreshConnState));
             Program.ControlInvoke(mainForm.timeUPDBtn, new Action(refreshConnState));

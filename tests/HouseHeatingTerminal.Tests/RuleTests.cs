@@ -46,7 +46,7 @@ namespace HouseHeatingTerminal.Tests
     }
 
     /// <summary>
-    /// What measurementComplete and statusGetComplete let through to the window.
+    /// What measurementComplete, statusGetComplete and refreshConnState let through to the window.
     /// </summary>
     [Collection("App")]
     public class FormRuleTests
@@ -67,6 +67,16 @@ namespace HouseHeatingTerminal.Tests
             Assert.Equal(30m, app.Get(() => day.Value));
             app.Do(() => app.Form.measurementComplete(new byte[] { 3, 0 }, SCIRegAddress.REGULATE_DAY_TEMP));
             Assert.Equal(5m, app.Get(() => day.Value));
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task RefreshConnStateFromAnotherThreadRunsOnceOnTheUiThread()
+        {
+            app.Begin(() => new StatusForm(ConnectionStatus.Connecting).ShowDialog());
+            app.WaitForForm(form => form is StatusForm, "the status dialog");
+            await System.Threading.Tasks.Task.Run(() => MainForm.refreshConnState());
+            Assert.True(app.StatusDialogClosed);
+            Assert.Equal("Disconnected", app.Status);
         }
 
         [Fact]
