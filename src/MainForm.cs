@@ -546,9 +546,9 @@ namespace HouseHeatingTerminal
                 }
             }
 
-            // The refresh timer is started again after each status reply, including when measuring
+            // The refresh timer is started again after each status reply, but not once measuring
             // was stopped with the Measure button.
-            refreshTimer.Start();
+            if (MeasureBtn.Text == "Stop") refreshTimer.Start();
         }
 
         private void connectBtn_Click(object sender, EventArgs e)

@@ -144,6 +144,11 @@ namespace HouseHeatingTerminal.Tests
             app.Connect();
             app.Click("MeasureBtn");
             line.Expect(SCITask.SERGET, SCIRegAddress.SERIALIZED, 4, 5, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16, 17, 18, 19, 20, 21, 30, 22, 23, 24, 25, 26, 27, 28, 29);
+            Assert.Equal("Stop", app.Get(() => app.Find<Button>("MeasureBtn").Text));
+            app.Click("MeasureBtn");
+            App.WaitFor(() => app.Log.EndsWith("Measuring stopped."), "the stop entry");
+
+            // The reply to the poll pending at the stop still shows, and polling stays stopped.
             line.Reply(SCITask.SERANS, SCIRegAddress.SERIALIZED,
                 (byte)SCIRegAddress.HTU21D_TEMP, 22, 46,
                 (byte)SCIRegAddress.OUTDOOR_HUM, 45, 0,
@@ -157,9 +162,7 @@ namespace HouseHeatingTerminal.Tests
             Assert.Equal("45.00%", app.Get(() => app.Find<TextBox>("outHumTextBox").Text));
             Assert.Equal(21.5m, app.Get(() => app.Find<NumericUpDown>("regRoomDayTemp").Value));
             Assert.True(app.Get(() => app.Find<RadioButton>("woodSystTypeRadioButton").Checked));
-            Assert.Equal("Stop", app.Get(() => app.Find<Button>("MeasureBtn").Text));
-            app.Click("MeasureBtn");
-            App.WaitFor(() => app.Log.EndsWith("Measuring stopped."), "the stop entry");
+            Assert.False(app.Get(() => app.RefreshTimer.Enabled));
         }
 
         [Fact]
