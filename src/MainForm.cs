@@ -112,7 +112,7 @@ namespace HouseHeatingTerminal
             SerialConnBackgroundWorker.WorkerSupportsCancellation = true;
             SerialConnBackgroundWorker.WorkerReportsProgress = true;
             refreshBackgroundWorker.WorkerSupportsCancellation = true;
-            refreshBackgroundWorker.WorkerReportsProgress = false;
+            refreshBackgroundWorker.WorkerReportsProgress = true;
             this.refreshTimer.Interval = HouseHeatingTerminal.Properties.Settings.Default.refreshInterval * 1000;
         }
 
@@ -824,8 +824,7 @@ namespace HouseHeatingTerminal
             }
             catch (UnauthorizedAccessException)
             {
-                // This worker is set up without progress reporting in MainForm_Load, so this call
-                // throws InvalidOperationException rather than reporting.
+                // MainForm_Load lets this worker report progress; nothing handles the report.
                 worker.ReportProgress(1);
             }
 
