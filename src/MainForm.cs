@@ -988,41 +988,40 @@ namespace HouseHeatingTerminal
             if (setRoomTempCheckBox.Checked == true)
             {
                 message[len++] = (byte)SCIRegAddress.ROOM_TEMP;
-                // The text is parsed with the invariant culture, so a comma decimal separator
-                // fails to parse. It matches the "0.00" text written by measurementComplete only
-                // when the current culture also uses a dot.
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(roomTempTextBox.Text, CultureInfo.InvariantCulture)))[0];
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(roomTempTextBox.Text, CultureInfo.InvariantCulture)))[1];
+                // The text is parsed as measurementComplete shows it: in the current culture, with
+                // its unit suffix ("°C" or "%") trimmed off.
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(roomTempTextBox.Text.TrimEnd('°', 'C', '%'), CultureInfo.CurrentCulture)))[0];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(roomTempTextBox.Text.TrimEnd('°', 'C', '%'), CultureInfo.CurrentCulture)))[1];
             }
             if (setWaterOutTempCheckBox.Checked == true)
             {
                 message[len++] = (byte)SCIRegAddress.WATER_OUT_TEMP;
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(waterOutTempTextBox.Text, CultureInfo.InvariantCulture)))[0];
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(waterOutTempTextBox.Text, CultureInfo.InvariantCulture)))[1];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(waterOutTempTextBox.Text.TrimEnd('°', 'C', '%'), CultureInfo.CurrentCulture)))[0];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(waterOutTempTextBox.Text.TrimEnd('°', 'C', '%'), CultureInfo.CurrentCulture)))[1];
             }
             if (setWaterReturnTempCheckBox.Checked == true)
             {
                 message[len++] = (byte)SCIRegAddress.WATER_RETURN_TEMP;
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(waterReturnTempTextBox.Text, CultureInfo.InvariantCulture)))[0];
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(waterReturnTempTextBox.Text, CultureInfo.InvariantCulture)))[1];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(waterReturnTempTextBox.Text.TrimEnd('°', 'C', '%'), CultureInfo.CurrentCulture)))[0];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(waterReturnTempTextBox.Text.TrimEnd('°', 'C', '%'), CultureInfo.CurrentCulture)))[1];
             }
             if (setAvgTempCheckBox.Checked == true)
             {
                 message[len++] = (byte)SCIRegAddress.AVG_TEMP;
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(avgTempTextBox.Text, CultureInfo.InvariantCulture)))[0];
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(avgTempTextBox.Text, CultureInfo.InvariantCulture)))[1];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(avgTempTextBox.Text.TrimEnd('°', 'C', '%'), CultureInfo.CurrentCulture)))[0];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(avgTempTextBox.Text.TrimEnd('°', 'C', '%'), CultureInfo.CurrentCulture)))[1];
             }
             if (setOutTempCheckBox.Checked == true)
             {
                 message[len++] = (byte)SCIRegAddress.OUTDOOR_TEMP;
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(outTempTextBox.Text, CultureInfo.InvariantCulture)))[0];
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(outTempTextBox.Text, CultureInfo.InvariantCulture)))[1];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(outTempTextBox.Text.TrimEnd('°', 'C', '%'), CultureInfo.CurrentCulture)))[0];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(outTempTextBox.Text.TrimEnd('°', 'C', '%'), CultureInfo.CurrentCulture)))[1];
             }
             if (setOutHumCheckBox.Checked == true)
             {
                 message[len++] = (byte)SCIRegAddress.OUTDOOR_HUM;
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(outHumTextBox.Text, CultureInfo.InvariantCulture)))[0];
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(outHumTextBox.Text, CultureInfo.InvariantCulture)))[1];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(outHumTextBox.Text.TrimEnd('°', 'C', '%'), CultureInfo.CurrentCulture)))[0];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(outHumTextBox.Text.TrimEnd('°', 'C', '%'), CultureInfo.CurrentCulture)))[1];
             }
 
             if (setRegRoomDayTempCheckBox.Checked == true)

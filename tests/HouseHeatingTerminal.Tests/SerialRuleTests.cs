@@ -120,7 +120,7 @@ namespace HouseHeatingTerminal.Tests
             {
                 foreach (string box in ticked)
                     app.Find<CheckBox>(box).Checked = true;
-                app.Find<TextBox>("outTempTextBox").Text = "-2.5";
+                app.Find<TextBox>("outTempTextBox").Text = "-2.50°C";
                 app.Find<NumericUpDown>("pumpDelayTime").Value = 7;
                 app.Find<RadioButton>("woodSystTypeRadioButton").Checked = true;
                 app.Find<CheckBox>("heaterStatusCheckBox").Checked = false;
