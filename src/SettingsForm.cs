@@ -197,7 +197,7 @@ namespace HouseHeatingTerminal
             if (e.IsValidInput)
             {
                 settingsValid = settingsValid;
-                HideInvalidHEXToolTip();
+                HideInvalidHEXToolTip(terminalAddressMaskedTextBox);
 
             }
             else
@@ -215,16 +215,21 @@ namespace HouseHeatingTerminal
         {
             toolTip.ToolTipTitle = "Not valid input";
             toolTip.ToolTipIcon = ToolTipIcon.Warning;
-            toolTip.SetToolTip(control, "qqq");
+            toolTip.SetToolTip(control, "Valid address format is 0x00-0xFF.");
             // The balloon disappears after 5000 ms.
             toolTip.Show(message, control, 5000);
         }
 
-        private void HideInvalidHEXToolTip()
+        private void HideInvalidHEXToolTip(Control control)
         {
-            toolTip.ToolTipTitle = "";
-            toolTip.ToolTipIcon = ToolTipIcon.None;
-            toolTip.Hide(this);
+            // While Save still finds the other box invalid, its warning keeps the shared title and
+            // icon.
+            if (settingsValid)
+            {
+                toolTip.ToolTipTitle = "";
+                toolTip.ToolTipIcon = ToolTipIcon.None;
+            }
+            toolTip.Hide(control);
         }
 
         private void localAddressMaskedTextBox_TypeValidationCompleted(object sender, TypeValidationEventArgs e)
@@ -236,7 +241,7 @@ namespace HouseHeatingTerminal
             if (e.IsValidInput)
             {
                 settingsValid = settingsValid;
-                HideInvalidHEXToolTip();
+                HideInvalidHEXToolTip(localAddressMaskedTextBox);
 
             }
             else
