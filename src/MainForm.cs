@@ -976,6 +976,15 @@ namespace HouseHeatingTerminal
             pumpStatusCheckBox.Enabled = setPumpStateCheckBox.Checked;
         }
 
+        /// <summary>
+        /// Reads a value as measurementComplete shows it: in the current culture, with its unit
+        /// suffix ("°C" or "%") trimmed off. Typed values without a unit read the same way.
+        /// </summary>
+        private static float ParseShownValue(string text)
+        {
+            return float.Parse(text.TrimEnd('°', 'C', '%'), CultureInfo.CurrentCulture);
+        }
+
         private void SetBtn_Click(object sender, EventArgs e)
         {
             // The message is a flat sequence of entries. Each entry is a register address byte
@@ -988,40 +997,38 @@ namespace HouseHeatingTerminal
             if (setRoomTempCheckBox.Checked == true)
             {
                 message[len++] = (byte)SCIRegAddress.ROOM_TEMP;
-                // The text is parsed as measurementComplete shows it: in the current culture, with
-                // its unit suffix ("°C" or "%") trimmed off.
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(roomTempTextBox.Text.TrimEnd('°', 'C', '%'), CultureInfo.CurrentCulture)))[0];
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(roomTempTextBox.Text.TrimEnd('°', 'C', '%'), CultureInfo.CurrentCulture)))[1];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((ParseShownValue(roomTempTextBox.Text)))[0];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((ParseShownValue(roomTempTextBox.Text)))[1];
             }
             if (setWaterOutTempCheckBox.Checked == true)
             {
                 message[len++] = (byte)SCIRegAddress.WATER_OUT_TEMP;
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(waterOutTempTextBox.Text.TrimEnd('°', 'C', '%'), CultureInfo.CurrentCulture)))[0];
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(waterOutTempTextBox.Text.TrimEnd('°', 'C', '%'), CultureInfo.CurrentCulture)))[1];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((ParseShownValue(waterOutTempTextBox.Text)))[0];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((ParseShownValue(waterOutTempTextBox.Text)))[1];
             }
             if (setWaterReturnTempCheckBox.Checked == true)
             {
                 message[len++] = (byte)SCIRegAddress.WATER_RETURN_TEMP;
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(waterReturnTempTextBox.Text.TrimEnd('°', 'C', '%'), CultureInfo.CurrentCulture)))[0];
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(waterReturnTempTextBox.Text.TrimEnd('°', 'C', '%'), CultureInfo.CurrentCulture)))[1];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((ParseShownValue(waterReturnTempTextBox.Text)))[0];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((ParseShownValue(waterReturnTempTextBox.Text)))[1];
             }
             if (setAvgTempCheckBox.Checked == true)
             {
                 message[len++] = (byte)SCIRegAddress.AVG_TEMP;
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(avgTempTextBox.Text.TrimEnd('°', 'C', '%'), CultureInfo.CurrentCulture)))[0];
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(avgTempTextBox.Text.TrimEnd('°', 'C', '%'), CultureInfo.CurrentCulture)))[1];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((ParseShownValue(avgTempTextBox.Text)))[0];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((ParseShownValue(avgTempTextBox.Text)))[1];
             }
             if (setOutTempCheckBox.Checked == true)
             {
                 message[len++] = (byte)SCIRegAddress.OUTDOOR_TEMP;
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(outTempTextBox.Text.TrimEnd('°', 'C', '%'), CultureInfo.CurrentCulture)))[0];
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(outTempTextBox.Text.TrimEnd('°', 'C', '%'), CultureInfo.CurrentCulture)))[1];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((ParseShownValue(outTempTextBox.Text)))[0];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((ParseShownValue(outTempTextBox.Text)))[1];
             }
             if (setOutHumCheckBox.Checked == true)
             {
                 message[len++] = (byte)SCIRegAddress.OUTDOOR_HUM;
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(outHumTextBox.Text.TrimEnd('°', 'C', '%'), CultureInfo.CurrentCulture)))[0];
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((float.Parse(outHumTextBox.Text.TrimEnd('°', 'C', '%'), CultureInfo.CurrentCulture)))[1];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((ParseShownValue(outHumTextBox.Text)))[0];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((ParseShownValue(outHumTextBox.Text)))[1];
             }
 
             if (setRegRoomDayTempCheckBox.Checked == true)
