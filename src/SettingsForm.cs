@@ -119,7 +119,6 @@ namespace HouseHeatingTerminal
 
         private void serialPortComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int cindex = serialPortComboBox.SelectedIndex;
         }
 
         private void cancelBtn_Click(object sender, EventArgs e)
@@ -184,7 +183,6 @@ namespace HouseHeatingTerminal
 
         private void serialPortBitsPerSecondComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int cindex = serialPortBitsPerSecondComboBox.SelectedIndex;
         }
 
         private void terminalAddressMaskedTextBox_TypeValidationCompleted(object sender, TypeValidationEventArgs e)
@@ -196,7 +194,6 @@ namespace HouseHeatingTerminal
 
             if (e.IsValidInput)
             {
-                settingsValid = settingsValid;
                 HideInvalidHEXToolTip(terminalAddressMaskedTextBox);
 
             }
@@ -240,7 +237,6 @@ namespace HouseHeatingTerminal
 
             if (e.IsValidInput)
             {
-                settingsValid = settingsValid;
                 HideInvalidHEXToolTip(localAddressMaskedTextBox);
 
             }
