@@ -371,7 +371,6 @@ namespace HouseHeatingTerminal.Classes
                         }
 
                         //DATA
-                        byte regAdd = Convert.ToByte(serRXMessage[3]);                                                          //Dohvat byte-a za registar
                         // The payload of other tasks stays in the buffer, and the outer loop then
                         // scans it for the local address.
                         if (dataBytes != 0)                                                                                     //Ako je drugi byte razlicit od 0 znaci da u poruci imamo podatak
@@ -438,17 +437,17 @@ namespace HouseHeatingTerminal.Classes
                 // holds register 5 = {22, 46} and register 24 = {1}.
                 for (int i = 0; i < dataBytes; )
                 {
-                    if (dataBuffer[i] >= 4 && dataBuffer[i] <= 23)
+                    if (dataBuffer[i] >= (byte)SCIRegAddress.LM75_1 && dataBuffer[i] <= (byte)SCIRegAddress.OFF_AVG_TEMP)
                     {
                         Program.GetWindow<MainForm>().measurementComplete(dataBuffer.Skip(i + 1).Take(2).ToArray(), (SCIRegAddress)dataBuffer[i]);
                         i += 3;
                     }
-                    else if (dataBuffer[i] >= 24 && dataBuffer[i] <= 27)
+                    else if (dataBuffer[i] >= (byte)SCIRegAddress.SYST_TYPE && dataBuffer[i] <= (byte)SCIRegAddress.AUTOSW)
                     {
                         Program.GetWindow<MainForm>().statusGetComplete(dataBuffer.Skip(i + 1).Take(1).ToArray(), (SCIRegAddress)dataBuffer[i]);
                         i += 2;
                     }
-                    else if (dataBuffer[i] >= 28 && dataBuffer[i] <= 30)
+                    else if (dataBuffer[i] >= (byte)SCIRegAddress.DAY_START_TIME && dataBuffer[i] <= (byte)SCIRegAddress.PUMP_DELAY_TIME)
                     {
                         Program.GetWindow<MainForm>().measurementComplete(dataBuffer.Skip(i + 1).Take(1).ToArray(), (SCIRegAddress)dataBuffer[i]);
                         i += 2;
@@ -608,25 +607,25 @@ namespace HouseHeatingTerminal.Classes
 
                 // Registers 4–10 are thermostat sensors, 11–23 rooms, 24–27 appliance states and
                 // 28–30 other values. Any other register gets ERR.
-                if ((byte)reg >= 4 && (byte)reg <= 10)
+                if (reg >= SCIRegAddress.LM75_1 && reg <= SCIRegAddress.HTU21D_HUM)
                 {
                     //Senzori termostata - temperatura, vlaga
                     Ack(srcAddress, reg);
                     Program.GetWindow<MainForm>().measurementComplete(data, reg);
                 }
-                else if ((byte)reg >= 11 && (byte)reg <= 23)
+                else if (reg >= SCIRegAddress.ROOM_TEMP && reg <= SCIRegAddress.OFF_AVG_TEMP)
                 {
                     //Prostorije - temperatura, vlaga
                     Ack(srcAddress, reg);
                     Program.GetWindow<MainForm>().measurementComplete(data, reg);
                 }
-                else if ((byte)reg >= 24 && (byte)reg <= 27)
+                else if (reg >= SCIRegAddress.SYST_TYPE && reg <= SCIRegAddress.AUTOSW)
                 {
                     //Električni uređaji - Dobit će samo iststus pa neće biti Get.Update
                     Ack(srcAddress, reg);
                     Program.GetWindow<MainForm>().statusGetComplete(data, reg);
                 }
-                else if ((byte)reg >= 28 && (byte)reg <= 30)
+                else if (reg >= SCIRegAddress.DAY_START_TIME && reg <= SCIRegAddress.PUMP_DELAY_TIME)
                 {
                     //Ostali - kao što je getUnreadMess
                     Ack(srcAddress, reg);
@@ -693,7 +692,7 @@ namespace HouseHeatingTerminal.Classes
             byte incCRC = 0;                                                                                                //Primljeni CRC
             int data_len = message.Length;                                                                                  //Duljina polja s elementima za koje računamo CRC
             // The last byte is the received XOR of all the bytes before it.
-            incCRC = (byte)message[0];                                                                                      //CRC za prvi element polja podataka
+            incCRC = message[0];                                                                                            //CRC za prvi element polja podataka
             for (int num_byte = 1; num_byte < data_len - 1; num_byte++)
             {
                 incCRC ^= message[num_byte];                                                                                 //XOR CRC-a i svih elemenata u polje
