@@ -3,7 +3,6 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.IO.Ports;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace HouseHeatingTerminal
@@ -153,9 +152,9 @@ namespace HouseHeatingTerminal
                 if (!HouseHeatingTerminal.Classes.serialComm.IsSerialConnected())
                 {
                     // Before the real result, a fixed status is reported so the status dialog
-                    // shows the transition first. Progress 0 is used when opening and 2 when
+                    // shows the transition first: Connecting when opening, Disconnecting when
                     // closing.
-                    worker.ReportProgress(0);
+                    worker.ReportProgress((Int32)ConnectionStatus.Connecting);
                     // The OpenConn/CloseConn result is cast straight to a progress number.
                     // ProgressChanged casts it back to ConnectionStatus, so these numbers must
                     // stay in step with that enum.
@@ -163,25 +162,25 @@ namespace HouseHeatingTerminal
                 }
                 else
                 {
-                    worker.ReportProgress(2);
+                    worker.ReportProgress((Int32)ConnectionStatus.Disconnecting);
                     worker.ReportProgress((Int32)HouseHeatingTerminal.Classes.serialComm.CloseConn());
                 }
             }
             catch (UnauthorizedAccessException)
             {
-                // An access, state or I/O failure on the port is reported as progress 5 rather
-                // than thrown. The worker therefore still completes, and RunWorkerCompleted
+                // An access, state or I/O failure on the port is reported as Error rather than
+                // thrown. The worker therefore still completes, and RunWorkerCompleted
                 // refreshes the buttons.
-                worker.ReportProgress(5);
+                worker.ReportProgress((Int32)ConnectionStatus.Error);
 
             }
             catch (InvalidOperationException)
             {
-                worker.ReportProgress(5);
+                worker.ReportProgress((Int32)ConnectionStatus.Error);
             }
             catch (System.IO.IOException)
             {
-                worker.ReportProgress(5);
+                worker.ReportProgress((Int32)ConnectionStatus.Error);
             }
         }
 
@@ -243,11 +242,11 @@ namespace HouseHeatingTerminal
 
         public void measurementComplete(byte[] data, SCIRegAddress reg)
         {
-            // Register addresses are grouped by numeric range. 0x04..0x10 are two-byte readings
-            // shown as text. 0x11..0x17 are two-byte regulator settings shown in NumericUpDowns.
-            // 0x1C..0x1E are single-byte values taken from data[0]. Any other address is ignored
-            // here.
-            if ((byte)reg >= 0x04 && (byte)reg <= 0x10)
+            // Register addresses are grouped by range. LM75_1..OUTDOOR_HUM are two-byte readings
+            // shown as text. REGULATE_DAY_TEMP..OFF_AVG_TEMP are two-byte regulator settings shown
+            // in NumericUpDowns. DAY_START_TIME..PUMP_DELAY_TIME are single-byte values taken from
+            // data[0]. Any other address is ignored here.
+            if (reg >= SCIRegAddress.LM75_1 && reg <= SCIRegAddress.OUTDOOR_HUM)
             {
                 Control targetBox = null;
                 float convertedData = HouseHeatingTerminal.Classes.serialComm.ConvertDataToValue(data);
@@ -344,7 +343,7 @@ namespace HouseHeatingTerminal
                 }
 
             }
-            else if ((byte)reg >= 0x11 && (byte)reg <= 0x17)
+            else if (reg >= SCIRegAddress.REGULATE_DAY_TEMP && reg <= SCIRegAddress.OFF_AVG_TEMP)
             {
                 NumericUpDown targetBox = null;
                 float convertedData = HouseHeatingTerminal.Classes.serialComm.ConvertDataToValue(data);
@@ -428,7 +427,7 @@ namespace HouseHeatingTerminal
                 }
 
             }
-            else if ((byte)reg >= 0x1C && (byte)reg <= 0x1E)
+            else if (reg >= SCIRegAddress.DAY_START_TIME && reg <= SCIRegAddress.PUMP_DELAY_TIME)
             {
                 NumericUpDown targetBox = null;
                 // Only the first byte is used for these registers; it holds an hour or a delay
@@ -811,7 +810,7 @@ namespace HouseHeatingTerminal
                 // request at all.
                 if (regs.Count == 1)
                 {
-                    getFromTerminal(regs.ToArray().First());
+                    getFromTerminal(regs[0]);
                 }
                 else if(regs.Count > 1)
                 {
@@ -833,9 +832,7 @@ namespace HouseHeatingTerminal
 
         private void resetTerminalBtn_Click(object sender, EventArgs e)
         {
-            DialogResult result = DialogResult.None;
-
-            result = MessageBox.Show("Warning!\nResetting the terminal clears all settings!\nDo you really want to continue?", "Reset warning", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+            DialogResult result = MessageBox.Show("Warning!\nResetting the terminal clears all settings!\nDo you really want to continue?", "Reset warning", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
 
             if (result == DialogResult.Yes)
             {
@@ -997,38 +994,38 @@ namespace HouseHeatingTerminal
             if (setRoomTempCheckBox.Checked == true)
             {
                 message[len++] = (byte)SCIRegAddress.ROOM_TEMP;
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((ParseShownValue(roomTempTextBox.Text)))[0];
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((ParseShownValue(roomTempTextBox.Text)))[1];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage(ParseShownValue(roomTempTextBox.Text))[0];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage(ParseShownValue(roomTempTextBox.Text))[1];
             }
             if (setWaterOutTempCheckBox.Checked == true)
             {
                 message[len++] = (byte)SCIRegAddress.WATER_OUT_TEMP;
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((ParseShownValue(waterOutTempTextBox.Text)))[0];
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((ParseShownValue(waterOutTempTextBox.Text)))[1];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage(ParseShownValue(waterOutTempTextBox.Text))[0];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage(ParseShownValue(waterOutTempTextBox.Text))[1];
             }
             if (setWaterReturnTempCheckBox.Checked == true)
             {
                 message[len++] = (byte)SCIRegAddress.WATER_RETURN_TEMP;
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((ParseShownValue(waterReturnTempTextBox.Text)))[0];
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((ParseShownValue(waterReturnTempTextBox.Text)))[1];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage(ParseShownValue(waterReturnTempTextBox.Text))[0];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage(ParseShownValue(waterReturnTempTextBox.Text))[1];
             }
             if (setAvgTempCheckBox.Checked == true)
             {
                 message[len++] = (byte)SCIRegAddress.AVG_TEMP;
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((ParseShownValue(avgTempTextBox.Text)))[0];
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((ParseShownValue(avgTempTextBox.Text)))[1];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage(ParseShownValue(avgTempTextBox.Text))[0];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage(ParseShownValue(avgTempTextBox.Text))[1];
             }
             if (setOutTempCheckBox.Checked == true)
             {
                 message[len++] = (byte)SCIRegAddress.OUTDOOR_TEMP;
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((ParseShownValue(outTempTextBox.Text)))[0];
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((ParseShownValue(outTempTextBox.Text)))[1];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage(ParseShownValue(outTempTextBox.Text))[0];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage(ParseShownValue(outTempTextBox.Text))[1];
             }
             if (setOutHumCheckBox.Checked == true)
             {
                 message[len++] = (byte)SCIRegAddress.OUTDOOR_HUM;
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((ParseShownValue(outHumTextBox.Text)))[0];
-                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage((ParseShownValue(outHumTextBox.Text)))[1];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage(ParseShownValue(outHumTextBox.Text))[0];
+                message[len++] = HouseHeatingTerminal.Classes.serialComm.ConvertValueToMessage(ParseShownValue(outHumTextBox.Text))[1];
             }
 
             if (setRegRoomDayTempCheckBox.Checked == true)
