@@ -21,75 +21,75 @@ namespace HouseHeatingTerminal
         /// on the owning thread nothing runs, so callers there must call the method directly.
         /// Invoke blocks until the UI thread has run it.
         /// </summary>
-        public static void ControlInvoke(Control control, Action methodeName) {
-            if (control.InvokeRequired) { control.Invoke(methodeName); }
+        public static void ControlInvoke(Control control, Action method) {
+            if (control.InvokeRequired) { control.Invoke(method); }
         }
 
         /// <summary>
         /// Same rule as ControlInvoke: the action runs only when the call comes from a non-UI
         /// thread.
         /// </summary>
-        public static void FormInvoke(Form form, Action methodeName)
+        public static void FormInvoke(Form form, Action method)
         {
-            if (form.InvokeRequired) { form.Invoke(methodeName); }
+            if (form.InvokeRequired) { form.Invoke(method); }
         }
 
         /////////////////////////////////////////////////////////////////////////////
 
-        public static void ControlInvoke<T>(Control control, Action<T> methodeName, T data)
+        public static void ControlInvoke<T>(Control control, Action<T> method, T data)
         {
             // The argument is passed through Invoke's params array and matched to the delegate
             // when the action runs on the UI thread.
-            if (control.InvokeRequired) { control.Invoke(methodeName, data); }
+            if (control.InvokeRequired) { control.Invoke(method, data); }
         }
 
 
-        public static void FormInvoke<T>(Form form, Action<T> methodeName, T data)
+        public static void FormInvoke<T>(Form form, Action<T> method, T data)
         {
-            if (form.InvokeRequired) { form.Invoke(methodeName, data); }
+            if (form.InvokeRequired) { form.Invoke(method, data); }
         }
 
 
 
         /////////////////////////////////////////////////////////////////////////////
 
-        public static void ControlInvoke<T1, T2>(Control control, Action<T1, T2> methodeName, T1 data1, T2 data2)
+        public static void ControlInvoke<T1, T2>(Control control, Action<T1, T2> method, T1 data1, T2 data2)
         {
-            if (control.InvokeRequired) { control.Invoke(methodeName, data1, data2); }
+            if (control.InvokeRequired) { control.Invoke(method, data1, data2); }
 
         }
 
-        public static void FormInvoke<T1, T2>(Form form, Action<T1, T2> methodeName, T1 data1, T2 data2)
+        public static void FormInvoke<T1, T2>(Form form, Action<T1, T2> method, T1 data1, T2 data2)
        {
-            if (form.InvokeRequired) { form.Invoke(methodeName, data1, data2); }
+            if (form.InvokeRequired) { form.Invoke(method, data1, data2); }
 
        }
 
         /////////////////////////////////////////////////////////////////////////////
 
-        public static void ControlInvoke<T1, T2, T3>(Control control, Action<T1, T2, T3> methodeName, T1 data1, T2 data2, T3 data3)
+        public static void ControlInvoke<T1, T2, T3>(Control control, Action<T1, T2, T3> method, T1 data1, T2 data2, T3 data3)
         {
-            if (control.InvokeRequired) { control.Invoke(methodeName, data1, data2, data3); }
+            if (control.InvokeRequired) { control.Invoke(method, data1, data2, data3); }
 
         }
 
-        public static void FormInvoke<T1, T2, T3>(Form form, Action<T1, T2, T3> methodeName, T1 data1, T2 data2, T3 data3)
+        public static void FormInvoke<T1, T2, T3>(Form form, Action<T1, T2, T3> method, T1 data1, T2 data2, T3 data3)
         {
-            if (form.InvokeRequired) { form.Invoke(methodeName, data1, data2, data3); }
+            if (form.InvokeRequired) { form.Invoke(method, data1, data2, data3); }
 
         }
 
         /////////////////////////////////////////////////////////////////////////////
 
-        public static void ControlInvoke<T1, T2, T3, T4>(Control control, Action<T1, T2, T3, T4> methodeName, T1 data1, T2 data2, T3 data3, T4 data4)
+        public static void ControlInvoke<T1, T2, T3, T4>(Control control, Action<T1, T2, T3, T4> method, T1 data1, T2 data2, T3 data3, T4 data4)
         {
-            if (control.InvokeRequired) { control.Invoke(methodeName, data1, data2, data3, data4); }
+            if (control.InvokeRequired) { control.Invoke(method, data1, data2, data3, data4); }
 
         }
 
-        public static void FormInvoke<T1, T2, T3, T4>(Form form, Action<T1, T2, T3, T4> methodeName, T1 data1, T2 data2, T3 data3, T4 data4)
+        public static void FormInvoke<T1, T2, T3, T4>(Form form, Action<T1, T2, T3, T4> method, T1 data1, T2 data2, T3 data3, T4 data4)
         {
-            if (form.InvokeRequired) { form.Invoke(methodeName, data1, data2, data3, data4); }
+            if (form.InvokeRequired) { form.Invoke(method, data1, data2, data3, data4); }
 
         }
 
