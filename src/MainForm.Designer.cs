@@ -78,7 +78,7 @@ namespace HouseHeatingTerminal
             this.waterDiffLbl = new System.Windows.Forms.Label();
             this.waterMaxTempLbl = new System.Windows.Forms.Label();
             this.regRoomDayTempLbl = new System.Windows.Forms.Label();
-            this.label4 = new System.Windows.Forms.Label();
+            this.regSettingsSetLbl = new System.Windows.Forms.Label();
             this.setRegRoomNightTempCheckBox = new System.Windows.Forms.CheckBox();
             this.regRoomNightTempLbl = new System.Windows.Forms.Label();
             this.setRegRoomTempHystCheckBox = new System.Windows.Forms.CheckBox();
@@ -111,7 +111,7 @@ namespace HouseHeatingTerminal
             this.getMCP9808_1CheckBox = new System.Windows.Forms.CheckBox();
             this.getLM75_2CheckBox = new System.Windows.Forms.CheckBox();
             this.getLM75_1CheckBox = new System.Windows.Forms.CheckBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.getLbl = new System.Windows.Forms.Label();
             this.regDataGroupBox = new System.Windows.Forms.GroupBox();
             this.setOutHumCheckBox = new System.Windows.Forms.CheckBox();
             this.outHumTextBox = new System.Windows.Forms.TextBox();
@@ -601,15 +601,15 @@ namespace HouseHeatingTerminal
             this.regRoomDayTempLbl.TabIndex = 1;
             this.regRoomDayTempLbl.Text = "Day Room Temp:";
             // 
-            // label4
+            // regSettingsSetLbl
             // 
-            this.label4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(194, 15);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(23, 13);
-            this.label4.TabIndex = 0;
-            this.label4.Text = "Set";
+            this.regSettingsSetLbl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.regSettingsSetLbl.AutoSize = true;
+            this.regSettingsSetLbl.Location = new System.Drawing.Point(194, 15);
+            this.regSettingsSetLbl.Name = "regSettingsSetLbl";
+            this.regSettingsSetLbl.Size = new System.Drawing.Size(23, 13);
+            this.regSettingsSetLbl.TabIndex = 0;
+            this.regSettingsSetLbl.Text = "Set";
             // 
             // setRegRoomNightTempCheckBox
             // 
@@ -1010,7 +1010,7 @@ namespace HouseHeatingTerminal
             this.devMeasGroupBox.Controls.Add(this.MCP9808_2Lbl);
             this.devMeasGroupBox.Controls.Add(this.getLM75_1CheckBox);
             this.devMeasGroupBox.Controls.Add(this.MCP9808_2TextBox);
-            this.devMeasGroupBox.Controls.Add(this.label1);
+            this.devMeasGroupBox.Controls.Add(this.getLbl);
             this.devMeasGroupBox.Controls.Add(this.MCP9808_1Lbl);
             this.devMeasGroupBox.Controls.Add(this.MCP9808_1TextBox);
             this.devMeasGroupBox.Controls.Add(this.LM75_2Lbl);
@@ -1099,14 +1099,14 @@ namespace HouseHeatingTerminal
             this.getLM75_1CheckBox.TabIndex = 3;
             this.getLM75_1CheckBox.UseVisualStyleBackColor = true;
             // 
-            // label1
+            // getLbl
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(156, 17);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(24, 13);
-            this.label1.TabIndex = 0;
-            this.label1.Text = "Get";
+            this.getLbl.AutoSize = true;
+            this.getLbl.Location = new System.Drawing.Point(156, 17);
+            this.getLbl.Name = "getLbl";
+            this.getLbl.Size = new System.Drawing.Size(24, 13);
+            this.getLbl.TabIndex = 0;
+            this.getLbl.Text = "Get";
             // 
             // regDataGroupBox
             // 
@@ -1264,7 +1264,7 @@ namespace HouseHeatingTerminal
             this.regSettingsGroupBox.Controls.Add(this.regRoomTempHystLbl);
             this.regSettingsGroupBox.Controls.Add(this.setRegRoomNightTempCheckBox);
             this.regSettingsGroupBox.Controls.Add(this.regRoomNightTempLbl);
-            this.regSettingsGroupBox.Controls.Add(this.label4);
+            this.regSettingsGroupBox.Controls.Add(this.regSettingsSetLbl);
             this.regSettingsGroupBox.Controls.Add(this.setWaterDiffCheckBox);
             this.regSettingsGroupBox.Controls.Add(this.setWaterMaxTempCheckBox);
             this.regSettingsGroupBox.Controls.Add(this.setRegRoomDayTempCheckBox);
@@ -1458,7 +1458,7 @@ namespace HouseHeatingTerminal
         private System.Windows.Forms.Label waterDiffLbl;
         private System.Windows.Forms.Label waterMaxTempLbl;
         private System.Windows.Forms.Label regRoomDayTempLbl;
-        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label regSettingsSetLbl;
         private System.Windows.Forms.CheckBox setRegRoomNightTempCheckBox;
         private System.Windows.Forms.Label regRoomNightTempLbl;
         private System.Windows.Forms.CheckBox setRegRoomTempHystCheckBox;
@@ -1499,7 +1499,7 @@ namespace HouseHeatingTerminal
         private System.Windows.Forms.CheckBox getMCP9808_1CheckBox;
         private System.Windows.Forms.CheckBox getLM75_2CheckBox;
         private System.Windows.Forms.CheckBox getLM75_1CheckBox;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label getLbl;
         private System.Windows.Forms.CheckBox setOutHumCheckBox;
         private System.Windows.Forms.TextBox outHumTextBox;
         private System.Windows.Forms.Label outHumLbl;
